@@ -27,7 +27,7 @@ namespace ENPresentacion
       public Reproductor audio = new Reproductor();
       public Presentacion()
       {
-         Bitmap imagen = new Bitmap("imag\\splash.jpg");
+         Bitmap imagen = new Bitmap("imag/splash.jpg");
          Point ubicacion = new Point();
 
          Controls.Add(texto1);
@@ -86,7 +86,7 @@ namespace ENPresentacion
          Opacity = 0.0;
          temporizadoruno.Interval = 5;
          temporizadoruno.Start();
-         audio.Reproducir((JALBETRO.Caracter)"pistas\\Laser.wav");
+         audio.Reproducir((JALBETRO.Caracter)"pistas/Laser.wav");
       }
       public virtual void Cierre(System.Object NombreControl,
                               System.EventArgs Detalles)

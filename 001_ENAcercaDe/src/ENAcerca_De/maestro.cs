@@ -22,8 +22,8 @@ namespace ENAcerca_De
 
         public Acerca_De()
         {                                                //Proporcionar rutas relativas en las inastancias a disco
-            Bitmap logo_img=new Bitmap("imag\\coins-700000-icon.png");
-            Bitmap fondo=new Bitmap("imag\\clouds.jpg");
+            Bitmap logo_img=new Bitmap("imag/coins-700000-icon.png");
+            Bitmap fondo=new Bitmap("imag/clouds.jpg");
             Point posición = new Point();
             Font nuevo_tipo = new Font("Microsoft Sans Serif", 12, FontStyle.Bold);
             
@@ -53,7 +53,7 @@ namespace ENAcerca_De
                     + "1.0\r\n\r\n\r\n"
                     + "Todos los derchos reservados.";
               Size tamaño_ajustable = new Size(500, 250);
-              Icon icono_ventana = new Icon("imag\\Acerca.ico");
+              Icon icono_ventana = new Icon("imag/Acerca.ico");
             this.Text = "Acerca De Bingo";                //Propiedad con asignación sobre el objeto actual
             BackgroundImage = fondo;
             BackgroundImageLayout = ImageLayout.Tile;
@@ -66,7 +66,7 @@ namespace ENAcerca_De
 
         public virtual void Apertura(System.Object NombreControl, System.EventArgs Detalles)
         {
-            audio.Reproducir((Caracter)"pistas\\terra portal.wav");
+            audio.Reproducir((Caracter)"pistas/terra portal.wav");
         }
 
         public virtual void Cierre(System.Object NombreControl, System.EventArgs Detalles)
